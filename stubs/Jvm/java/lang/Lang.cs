@@ -25,6 +25,27 @@ namespace Jvm.java.lang
         public IllegalArgumentException(string message) : base(message) { }
     }
 
+    /// <summary>java.lang.Error and the linkage errors that JNI lookups raise.</summary>
+    public class Error : Throwable
+    {
+        public Error(string message) : base(message) { }
+    }
+
+    public class NoClassDefFoundError : Error
+    {
+        public NoClassDefFoundError(string message) : base(message) { }
+    }
+
+    public class NoSuchMethodError : Error
+    {
+        public NoSuchMethodError(string message) : base(message) { }
+    }
+
+    public class NoSuchFieldError : Error
+    {
+        public NoSuchFieldError(string message) : base(message) { }
+    }
+
     /// <summary>java.lang.Enum: a constant's name and its place in the declaration order.</summary>
     public abstract class Enum
     {
