@@ -48,15 +48,15 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen
                 // guessed.
                 if (_wormInfo.InitializationState() == WormInitializationState.WormInitDecommissioned)
                 {
-                    return TseInitializationState.WormInitDecommissioned;
+                    return TseInitializationState.STATE_DECOMMISSIONED;
                 }
                 else if (_wormInfo.InitializationState() == WormInitializationState.WormInitInitialized)
                 {
-                    return TseInitializationState.WormInitInitialized;
+                    return TseInitializationState.STATE_INITIALIZED;
                 }
                 else if (_wormInfo.InitializationState() == WormInitializationState.WormInitUninitialized)
                 {
-                    return TseInitializationState.WormInitUninitialized;
+                    return TseInitializationState.STATE_UNINITIALIZED;
                 }
                 else
                 {

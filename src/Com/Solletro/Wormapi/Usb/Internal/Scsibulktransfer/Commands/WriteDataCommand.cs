@@ -7,7 +7,7 @@ namespace Com.Solletro.Wormapi.Usb.Internal.Scsibulktransfer.Commands
 	/// callable wrapper is generated, since the Java class already exists in the bound library.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/solletro/wormapi/usb/internal/scsibulktransfer/commands/WriteDataCommand", DoNotGenerateAcw=true)]
-	public class WriteDataCommand : global::Java.Lang.Object, global::Com.Solletro.Wormapi.Usb.Internal.Scsibulktransfer.ISCSICommand {
+	public class WriteDataCommand : global::Java.Lang.Object, global::Com.Solletro.Wormapi.Usb.Internal.Scsibulktransfer.Commands.ISCSICommand {
 		internal static new IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

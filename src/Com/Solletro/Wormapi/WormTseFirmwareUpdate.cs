@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Solletro.Wormapi
+{
+	[global::Android.Runtime.Register ("com/solletro/wormapi/WormTseFirmwareUpdate", DoNotGenerateAcw=true)]
+	public class WormTseFirmwareUpdate : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/solletro/wormapi/WormTseFirmwareUpdate", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (WormTseFirmwareUpdate); }
+		}
+
+		protected WormTseFirmwareUpdate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
