@@ -39,8 +39,10 @@ namespace BranoRen.Tests
         [Fact]
         public void Status_of_a_fresh_module_reads_the_factory_state()
         {
-            var tse = new Module().Tse;
+            var module = new Module();
+            var tse = module.Tse;
             var status = tse.GetBribelixStatus();
+            var info = module.CreateBribelixTse().Info();
 
             Assert.False(tse.IsInitialized);
             Assert.Equal(TseInitializationState.STATE_UNINITIALIZED, status.TseInitializationState);
@@ -56,12 +58,15 @@ namespace BranoRen.Tests
             Assert.Equal(0u, status.RegisteredClients);
             Assert.True(status.MaxSignatures > 0 && status.MaxStartedTransactions > 0 && status.MaxRegisteredClients > 0);
             Assert.True(status.TseCapacity > status.TseCurrentSize);
-            Assert.True(status.TseHardwareVersion > new Version(0, 0, 0) && status.TseSoftwareVersion > new Version(0, 0, 0));
+            Assert.Equal(Unpacked(info.HardwareVersion()), status.TseHardwareVersion);
+            Assert.Equal(Unpacked(info.SoftwareVersion()), status.TseSoftwareVersion);
             Assert.False(string.IsNullOrEmpty(status.TseFormFactor) || string.IsNullOrEmpty(status.TseDescription));
             Assert.True(status.MaxTimeSynchronizationDelay > 0 && status.MaxUpdateDelay > 0);
             Assert.True(status.CertificateExpirationDateTimeOffset > DateTimeOffset.UtcNow);
             Assert.Equal((ulong)status.CertificateExpirationDateTimeOffset.ToUnixTimeSeconds(), status.CertificateExpirationDate);
         }
+
+        static Version Unpacked(long version) => new Version((int)(version >> 16), (int)(version >> 8) & 0xff, (int)version & 0xff);
 
         [Fact]
         public void Login_and_logout_answer_the_module_status_and_the_third_wrong_pin_blocks()

@@ -41,6 +41,31 @@ namespace Jvm.com.solletro.wormapi
         }
     }
 
+    /// <summary>What the library's SWIG proxies share: the native pointer, its ownership, delete and close.</summary>
+    public abstract class NativeObject
+    {
+        protected long swigCPtr;
+        public bool swigCMemOwn;
+
+        protected NativeObject(long cPtr, bool cMemoryOwn)
+        {
+            swigCPtr = cPtr;
+            swigCMemOwn = cMemoryOwn;
+        }
+
+        public void delete()
+        {
+            if (swigCPtr != 0 && swigCMemOwn)
+            {
+                swigCMemOwn = false;
+                Native.Free(swigCPtr);
+            }
+            swigCPtr = 0;
+        }
+
+        public void close() => delete();
+    }
+
     internal sealed class LogMessage
     {
         internal long Counter, TransactionNumber, LogTime, TarSize;

@@ -8,16 +8,9 @@ namespace Jvm.com.solletro.wormapi
         internal LogMessage Entry;
     }
 
-    public class WormEntry
+    public class WormEntry : NativeObject
     {
-        long swigCPtr;
-        public bool swigCMemOwn;
-
-        public WormEntry(long cPtr, bool cMemoryOwn)
-        {
-            swigCPtr = cPtr;
-            swigCMemOwn = cMemoryOwn;
-        }
+        public WormEntry(long cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) { }
 
         internal static WormEntry At(Module module, LogMessage entry) => new WormEntry(Native.Alloc(new Cursor { Module = module, Entry = entry }), true);
 
@@ -26,18 +19,6 @@ namespace Jvm.com.solletro.wormapi
         Cursor C => Native.Get<Cursor>(swigCPtr);
 
         LogMessage E => C.Entry ?? throw Module.Error(WormError.WORM_ERROR_INVALID_STATE);
-
-        public void delete()
-        {
-            if (swigCPtr != 0 && swigCMemOwn)
-            {
-                swigCMemOwn = false;
-                Native.Free(swigCPtr);
-            }
-            swigCPtr = 0;
-        }
-
-        public void close() => delete();
 
         public bool isValid() => C.Entry != null;
 

@@ -1,32 +1,13 @@
 // Stand-in for the vendor's Java class com.solletro.wormapi.WormInformation (no JVM here): a snapshot of the module, taken at construction and again by read().
 namespace Jvm.com.solletro.wormapi
 {
-    public class WormInformation
+    public class WormInformation : NativeObject
     {
-        long swigCPtr;
-        public bool swigCMemOwn;
-
-        public WormInformation(long cPtr, bool cMemoryOwn)
-        {
-            swigCPtr = cPtr;
-            swigCMemOwn = cMemoryOwn;
-        }
+        public WormInformation(long cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) { }
 
         public static long getCPtr(WormInformation information) => information == null ? 0 : information.swigCPtr;
 
         InfoData D => Native.Get<InfoData>(swigCPtr);
-
-        public void delete()
-        {
-            if (swigCPtr != 0 && swigCMemOwn)
-            {
-                swigCMemOwn = false;
-                Native.Free(swigCPtr);
-            }
-            swigCPtr = 0;
-        }
-
-        public void close() => delete();
 
         public void read()
         {

@@ -1,18 +1,11 @@
 // Stand-in for the vendor's Java class com.solletro.wormapi.WormStore (no JVM here): a session with the module at a folder; each member does the module's work.
 namespace Jvm.com.solletro.wormapi
 {
-    public class WormStore
+    public class WormStore : NativeObject
     {
-        long swigCPtr;
-        public bool swigCMemOwn;
-
         public WormStore(string path) : this(Native.Alloc(Module.Open(path)), true) { }
 
-        public WormStore(long cPtr, bool cMemoryOwn)
-        {
-            swigCPtr = cPtr;
-            swigCMemOwn = cMemoryOwn;
-        }
+        public WormStore(long cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) { }
 
         public static long getCPtr(WormStore store) => store == null ? 0 : store.swigCPtr;
 
@@ -27,18 +20,6 @@ namespace Jvm.com.solletro.wormapi
         public static string signatureAlgorithm() => "ecdsa-plain-SHA384";
 
         public static string logTimeFormat() => "unixTime";
-
-        public void delete()
-        {
-            if (swigCPtr != 0 && swigCMemOwn)
-            {
-                swigCMemOwn = false;
-                Native.Free(swigCPtr);
-            }
-            swigCPtr = 0;
-        }
-
-        public void close() => delete();
 
         public WormInformation info() => new WormInformation(Native.Alloc(new InfoData(M)), true);
 
