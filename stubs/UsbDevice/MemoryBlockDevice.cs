@@ -4,13 +4,13 @@
 using System;
 using System.Buffers.Binary;
 using Com.Solletro.Wormapi.Usb.Internal.Scsibulktransfer;
+using Com.Solletro.Wormapi.Usb.Internal.Scsibulktransfer.Commands;
 
 namespace UsbDevice
 {
     public class MemoryBlockDevice : global::Java.Lang.Object, IBulkTransferDevice
     {
         public const int BlockSize = 512;
-        const int CbwSignature = 0x43425355, CswSignature = 0x53425355;
         const byte Passed = 0, Failed = 1, PhaseError = 2;
 
         enum Phase { Command, DataOut, DataIn, Status }
@@ -54,10 +54,10 @@ namespace UsbDevice
                 _moved = data.Length;
                 return data.Length;
             }
-            if (_phase != Phase.Status || buffer.Remaining() < 13)
+            if (_phase != Phase.Status || buffer.Remaining() < BulkOnlySCSIConstants.CommandStatusWrapperSize)
                 return -1;
-            byte[] csw = new byte[13];
-            BinaryPrimitives.WriteInt32LittleEndian(csw, CswSignature);
+            byte[] csw = new byte[BulkOnlySCSIConstants.CommandStatusWrapperSize];
+            BinaryPrimitives.WriteInt32LittleEndian(csw, BulkOnlySCSIConstants.CswSignature);
             BinaryPrimitives.WriteInt32LittleEndian(csw.AsSpan(4), _tag);
             BinaryPrimitives.WriteInt32LittleEndian(csw.AsSpan(8), _expected - _moved);
             csw[12] = _status;
@@ -74,11 +74,11 @@ namespace UsbDevice
 
         int ReceiveCommand(global::Java.Nio.ByteBuffer buffer)
         {
-            if (buffer.Remaining() != 31)
+            if (buffer.Remaining() != BulkOnlySCSIConstants.CommandBlockWrapperSize)
                 return -1;
-            byte[] cbw = new byte[31];
+            byte[] cbw = new byte[BulkOnlySCSIConstants.CommandBlockWrapperSize];
             buffer.Get(cbw);
-            if (BinaryPrimitives.ReadInt32LittleEndian(cbw) != CbwSignature)
+            if (BinaryPrimitives.ReadInt32LittleEndian(cbw) != BulkOnlySCSIConstants.CbwSignature)
                 return -1;
             _tag = BinaryPrimitives.ReadInt32LittleEndian(cbw.AsSpan(4));
             int length = BinaryPrimitives.ReadInt32LittleEndian(cbw.AsSpan(8));
