@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's JNIEnv (no JVM here): the Java side is the C# classes in stubs/Jvm,
-// found by Java name; objects, classes, method and field IDs cross as handles (shared/DESIGN.md).
+// found by Java name; objects, classes, method and field IDs cross as handles.
 using System;
 using System.Collections.Generic;
 using System.Linq;
