@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using Com.Solletro.Wormapi;
 using NorleZo.Fiscalisation.Implementation.Germany.Tse;
 using NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen;
+using NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen.Commands;
 using NorleZo.Fiscalisation.Implementation.Germany.Tse.Bribelix;
 using NorleZo.Fiscalisation.Implementation.Germany.Tse.Bribelix.Commands;
 using NorleZo.Fiscalisation.Implementation.Germany.Tse.Bribelix.Status;
@@ -154,6 +155,7 @@ namespace BranoRen.Tests
             Assert.Equal(OK, clients.CommandResponse);
             Assert.Equal(new[] { "POS-1", "POS-2" }, clients.Clients);
             Assert.Equal(2u, tse.GetBribelixStatus().RegisteredClients);
+            Assert.Equal(0, new TseCmdListRegisteredClientsResponse(TseCommandResultCode.NO_RESPONSE_REQUESTED, Module.Status(WormError.WormErrorNotAuthorized), null).ClientCount);
         }
 
         [Fact]
@@ -179,6 +181,7 @@ namespace BranoRen.Tests
             Assert.Equal(response.CertificateData.Length, response.CertificateDataLength);
             Assert.Equal(tse.GetBribelixStatus().TsePublicKey, certificate.PublicKey.EncodedKeyValue.RawData);
             Assert.Equal(response.CertificateData, tse.GetTseCertificate());
+            Assert.Equal(0, new TseCmdGetLogMessageCertificateResponse(TseCommandResultCode.NO_RESPONSE_REQUESTED, Module.Status(WormError.WormErrorNotAuthorized), null).CertificateDataLength);
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen.Commands
             CertificateData = logMessageCertificate;
         }
 
-        public ushort CertificateDataLength => (ushort)CertificateData?.Length;
+        public ushort CertificateDataLength => (ushort)(CertificateData?.Length ?? 0);
 
         public byte[] CertificateData { get; }
     }

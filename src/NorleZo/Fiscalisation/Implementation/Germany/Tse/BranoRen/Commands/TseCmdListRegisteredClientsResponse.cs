@@ -13,7 +13,7 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen.Commands
             Clients = registeredClients?.ToList();
         }
 
-        public int ClientCount => Clients.Count;
+        public int ClientCount => Clients?.Count ?? 0;
 
         public List<string> Clients { get; }
     }
