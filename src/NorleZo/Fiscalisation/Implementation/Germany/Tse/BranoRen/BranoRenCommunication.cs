@@ -85,7 +85,7 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen
                         default:
                             throw new ArgumentOutOfRangeException(nameof(userId), "Must be one of this values: 0 ,1 ,2.");
                     }
-                }));
+                }, raiseException));
         }
 
         public TseCommandStatusResponse CommandLogout(int userId)
@@ -356,10 +356,10 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen
             }
             catch (WormException e)
             {
-                // The numeric module error code is parsed into TseCommandStatusResponse. If there
-                // is no error, or the parse fails, the original WormException is rethrown.
-                // raiseException does not affect this method.
-                if (Enum.TryParse(e.Error()?.SwigValue().ToString(), out TseCommandStatusResponse responseCode))
+                // The numeric module error code is parsed into TseCommandStatusResponse. If
+                // raiseException is set, there is no error, or the parse fails, the original
+                // WormException is rethrown.
+                if (!raiseException && Enum.TryParse(e.Error()?.SwigValue().ToString(), out TseCommandStatusResponse responseCode))
                     return responseCode;
 
                 throw;
