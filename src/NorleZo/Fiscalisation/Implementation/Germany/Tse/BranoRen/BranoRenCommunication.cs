@@ -225,9 +225,9 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen
             // Paging happens on this side. For example, with 5 started transactions and offset 2,
             // the last 3 are returned; with an offset of 5 or more, the result is empty. A failed
             // call also gives an empty array, never null.
-            if (startedTransactions != null && startedTransactions.Length > (long)skipTransactionOffset)
+            if (startedTransactions != null && startedTransactions.Length > skipTransactionOffset)
                 startedTransactions = startedTransactions.Skip((int)skipTransactionOffset).ToArray();
-            else if (startedTransactions != null && !(startedTransactions.Length > (long)skipTransactionOffset))
+            else if (startedTransactions != null && !(startedTransactions.Length > skipTransactionOffset))
                 startedTransactions = Array.Empty<long>();
 
             if (startedTransactions == null) 
@@ -243,7 +243,7 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen
         /// </summary>
         public TseResponse StartTransaction(string clientId, string processType)
         {
-            var response = _bribelixTse.Transaction_start(clientId, new List<byte>().ToArray(), string.Empty);
+            var response = _bribelixTse.Transaction_start(clientId, Array.Empty<byte>(), string.Empty);
             return new TseResponse(Convert.ToInt32(response.TransactionNumber()), 0, string.Empty, processType, Convert.ToBase64String(response.Signature()), response.SignatureCounter(),  response.LogTime(), response.LogTime(), string.Empty, TseSerial, "unixTime", "ecdsa-plain-SHA384", GetBribelixStatus().TsePublicKeyString, string.Empty);
         }
 

@@ -26,9 +26,9 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen
 
         public uint FirmwareId => throw new NotImplementedException();
 
-        public uint TseCapacity => (uint)(int)_wormInfo.Capacity();
+        public uint TseCapacity => (uint)_wormInfo.Capacity();
 
-        public uint TseCurrentSize => (uint)(int)_wormInfo.Size();
+        public uint TseCurrentSize => (uint)_wormInfo.Size();
 
         public byte TseSecurity => throw new NotImplementedException();
 
@@ -75,7 +75,7 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen
 
         public uint TimeUntilNextSelftest => (uint)_wormInfo.TimeUntilNextSelfTest();
 
-        public uint StartedTransactions => (uint)(int)_wormInfo.StartedTransactions();
+        public uint StartedTransactions => (uint)_wormInfo.StartedTransactions();
 
         public uint MaxStartedTransactions => (uint)_wormInfo.MaxStartedTransactions();
 
@@ -87,7 +87,7 @@ namespace NorleZo.Fiscalisation.Implementation.Germany.Tse.BranoRen
 
         public uint MaxRegisteredClients => (uint)_wormInfo.MaxRegisteredClients();
 
-        public ulong CertificateExpirationDate => (uint)(int)_wormInfo.CertificateExpirationDate();
+        public ulong CertificateExpirationDate => (uint)_wormInfo.CertificateExpirationDate();
 
         /// <summary>
         /// The expiration value is read as seconds since the Unix epoch, in UTC.
